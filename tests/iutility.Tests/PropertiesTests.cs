@@ -67,7 +67,7 @@ namespace iutility.Tests
         [Fact]
         public void Load_SkipsCommentBlankAndBareLinesAndSplitsAtFirstEquals()
         {
-			LoadLines("# LOG_FILE_SQL=commented", "", "   ", "  #KEY=no", "NOEQUALS", "Url=lower", "URL=later wins");
+			LoadLines("# LOG_FILE_SQL=commented", "", "   ", "  #KEY=no", "NOEQUALS", " URL = a=b=c ", "Url=lower", "URL=later wins");
 			Assert.Null(Properties.Get("# LOG_FILE_SQL"));
 			Assert.Null(Properties.Get("#KEY"));
 			Assert.Null(Properties.Get("NOEQUALS"));
